@@ -52,14 +52,34 @@ namespace Timberborn
         }
     }
 
-    namespace Characters { }
-    namespace ConstructionSites { }
-    namespace Coordinates { }
-    namespace Navigation { }
-    namespace SingletonSystem { }
-    namespace TerrainLevelValidation { }
-    namespace TickSystem { }
-    namespace Common { }
-    namespace PrefabSystem { }
-    namespace MortalSystem { }
+    namespace Characters
+    {
+    }
+    namespace ConstructionSites
+    {
+    }
+    namespace Coordinates
+    {
+    }
+    namespace Navigation
+    {
+    }
+    namespace SingletonSystem
+    {
+    }
+    namespace TerrainLevelValidation
+    {
+    }
+    namespace TickSystem
+    {
+    }
+    namespace Common
+    {
+    }
+    namespace PrefabSystem
+    {
+    }
+    namespace MortalSystem
+    {
+    }
 }
